@@ -55,7 +55,7 @@ namespace EQControl
             {
                 old_value = EQ_sc.Value;
                 // Slider 0..120 maps to -12..+12 dB in 0.2 steps, e.g. 75 gives 75*0.2-12 = 3.0dB.
-                tb_db.Text = string.Format("{0:F1}dB", ((double)(EQ_sc.Value * 0.2) - 12.0));
+                tb_db.Text = string.Format("{0:F1}dB", EQ_sc.Value * 0.2 - 12.0);
                 if (EQChanged != null)
                 {
                     EQChanged(_index, EQ_sc.Value);
