@@ -19,14 +19,12 @@ namespace EQControl
         }
         public static int bytesToInt(byte[] src, int offset)
         {
-            int value;
             // Reads four bytes starting at offset, so src needs offset + 3 in range; byte 3
             // shifted by 24 sets the sign.
-            value = (int)((src[offset] & 0xFF)
+            return (src[offset] & 0xFF)
                     | ((src[offset + 1] & 0xFF) << 8)
                     | ((src[offset + 2] & 0xFF) << 16)
-                    | ((src[offset + 3] & 0xFF) << 24));
-            return value;
+                    | ((src[offset + 3] & 0xFF) << 24);
         }
     }
 }
